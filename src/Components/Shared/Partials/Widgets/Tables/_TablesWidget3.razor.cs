@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Partials.Menus;
 using BuildingBlocks.Web.Blazor.NorroTor.Settings;
 using Microsoft.AspNetCore.Components;

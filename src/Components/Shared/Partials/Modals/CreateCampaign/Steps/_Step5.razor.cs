@@ -2,10 +2,8 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
 using BuildingBlocks.Web.Blazor.NorroTor.Settings;
-using BuildingBlocks.Web.Blazor.NorroTor.General.NoUiSlider;
 using Microsoft.Extensions.Configuration;
 using BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Partials.General;
-using BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Dialogs;
 
 namespace BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Partials.Modals.CreateCampaign.Steps
 {

@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
 using System;
-using static BuildingBlocks.Web.Blazor.NorroTor.KTI;
 using BuildingBlocks.Web.Blazor.NorroTor.Settings;
 
 namespace BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Partials.Modals.CreateProject.Steps
