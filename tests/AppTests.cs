@@ -22,7 +22,7 @@ public class AppTests : IClassFixture<WebApplicationFactory<Program>>
         Assert.Contains("data-kt-app-layout=\"dark-sidebar\" data-kt-app-sidebar-minimize=\"off\"", html);
         Assert.Contains("id=\"kt_charts_widget_24\"", html);
         Assert.Contains("id=\"kt_timeline_widget_1_1\"", html);
-        Assert.Contains("/assets/js/widgets.bundle.js", html);
+        Assert.Contains("src=\"/assets/js/widgets.bundle.js\"></script>", html);
     }
 
     [Fact]
