@@ -44,15 +44,15 @@ public class _Main : ComponentBase
     {
         __builder.OpenElement(0, "a");
         __builder.AddAttribute(1, "href", "#");
-        __builder.AddAttribute(2, "class", "btn btn-custom btn-outline btn-icon btn-icon-gray-700 btn-active-icon-primary");
-        __builder.AddAttribute(3, "data-kt-menu-trigger", "{default:'click', lg: 'hover'}");
+        __builder.AddAttribute(2, "class", ("btn btn-custom btn-outline btn-icon btn-icon-gray-700 btn-active-icon-primary " + ToggleBtnClass).TrimEnd());
+        __builder.AddAttribute(3, "data-kt-menu-trigger", Trigger);
         __builder.AddAttribute(4, "data-kt-menu-attach", "parent");
-        __builder.AddAttribute(5, "data-kt-menu-placement", "bottom-end");
+        __builder.AddAttribute(5, "data-kt-menu-placement", MenuPlacement);
         // GetIcon returns HTML. Casting to MarkupString makes Blazor insert it as raw markup
         // instead of escaping it into visible text.
-        __builder.AddContent(6, (MarkupString)KTTheme.GetIcon("night-day", "theme-light-show fs-1", ""));
+        __builder.AddContent(6, (MarkupString)KTTheme.GetIcon("night-day", "theme-light-show " + ToggleBtnIconClass, ""));
         __builder.AddMarkupContent(7, "\r\n    ");
-        __builder.AddContent(8, (MarkupString)KTTheme.GetIcon("moon", "theme-dark-show fs-1", ""));
+        __builder.AddContent(8, (MarkupString)KTTheme.GetIcon("moon", "theme-dark-show " + ToggleBtnIconClass, ""));
         __builder.CloseElement();
         __builder.AddMarkupContent(9, "\r\n\r\n\r\n");
         // The menu component is rendered as a sibling right after the toggle link, not inside it.

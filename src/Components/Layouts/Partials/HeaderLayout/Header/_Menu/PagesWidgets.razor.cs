@@ -5,7 +5,7 @@ using BuildingBlocks.Web.Blazor.NorroTor.Settings;
 
 namespace BuildingBlocks.Web.Blazor.NorroTor.Components.Layouts.Partials.HeaderLayout.Header._Menu
 {
-    public class __PagesWidgets : ComponentBase
+    public class PagesWidgets : ComponentBase
     {
         #region INJECTS
         [Inject] 
