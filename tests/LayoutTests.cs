@@ -29,6 +29,8 @@ public class LayoutTests : ThemeTestContext
         Assert.Single(page.FindAll("#kt_scrolltop"));
         Assert.Single(page.FindAll("[data-kt-element=theme-mode-menu]"));
         Assert.Contains("Notifications", page.Find("#kt_menu_item_wow + .menu").TextContent);
+        Assert.All(page.FindAll("[data-bs-toggle=modal]"), opener => Assert.Single(page.FindAll(opener.GetAttribute("data-bs-target")!)));
+        Assert.All(page.FindAll("[data-kt-drawer-toggle]"), drawer => Assert.Single(page.FindAll(drawer.GetAttribute("data-kt-drawer-toggle")!)));
     }
 
     [Theory]

@@ -6,7 +6,7 @@ using BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Partials.General;
 namespace BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Partials.General;
 
 /// <summary>
-/// Renders one static markup frame. The string goes to the output unescaped, exactly as written.
+/// Renders the form popover hint for the bank details.
 /// </summary>
 public class _BankPopoverHint : ComponentBase
 {
@@ -15,6 +15,7 @@ public class _BankPopoverHint : ComponentBase
 	
 	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
-        __builder.AddMarkupContent(0, "<_FormPopoverHint></_FormPopoverHint>");
+        __builder.OpenComponent<_FormPopoverHint>(0);
+        __builder.CloseComponent();
 	}
 }

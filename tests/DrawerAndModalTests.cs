@@ -1,0 +1,71 @@
+using System.Linq;
+using BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Partials;
+using BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Partials.General;
+using Bunit;
+using Xunit;
+
+namespace BuildingBlocks.Web.Blazor.NorroTor.Tests;
+
+public class DrawerAndModalTests : ThemeTestContext
+{
+    [Theory]
+    [InlineData("kt_activities", "#kt_activities_toggle")]
+    [InlineData("kt_drawer_chat", "#kt_drawer_chat_toggle")]
+    [InlineData("kt_shopping_cart", "#kt_drawer_shopping_cart_toggle")]
+    public void Each_drawer_opens_from_its_toggle_and_closes_from_its_own_button(string id, string toggle)
+    {
+        var drawer = Render<_Drawers>().Find("#" + id);
+
+        Assert.Equal(toggle, drawer.GetAttribute("data-kt-drawer-toggle"));
+        Assert.Single(drawer.QuerySelectorAll(drawer.GetAttribute("data-kt-drawer-close")!));
+        Assert.NotNull(drawer.QuerySelector(".card-header + * + .card-body, .card-header + .card-body"));
+    }
+
+    [Fact]
+    public void The_chat_drawer_holds_messages_and_a_message_box_with_send()
+    {
+        var chat = Render<_Drawers>().Find("#kt_drawer_chat");
+
+        Assert.NotEmpty(chat.QuerySelectorAll("#kt_drawer_chat_messenger_body .rounded"));
+        Assert.NotNull(chat.QuerySelector("textarea"));
+        Assert.Equal("Send", chat.QuerySelector("[data-kt-element=send]")!.TextContent);
+    }
+
+    [Fact]
+    public void The_small_modals_render_with_their_ids_and_parts()
+    {
+        var modals = Render<_ModalComponents>();
+
+        Assert.Equal(3, modals.FindAll("#kt_modal_upgrade_plan input[type=radio]").Count);
+        Assert.Single(modals.FindAll("#kt_modal_new_target input[type=date]"));
+        Assert.Single(modals.FindAll("#kt_modal_new_target_submit .indicator-label"));
+        Assert.Equal(5, modals.FindAll("#kt_modal_view_users img").Count);
+        foreach (var part in new[] { "form", "suggestions", "results", "empty" })
+        {
+            Assert.Single(modals.FindAll($"#kt_modal_invite_friends [data-kt-search-min-length] [data-kt-search-element={part}]"));
+        }
+    }
+
+    [Fact]
+    public void The_bank_hint_renders_the_popover_hint()
+    {
+        var hint = Render<_BankPopoverHint>();
+
+        Assert.Single(hint.FindAll("span[data-bs-toggle=popover] i.ki-information-5"));
+        Assert.DoesNotContain("_FormPopoverHint", hint.Markup);
+    }
+
+    [Theory]
+    [InlineData("kt_modal_create_app", "App Name", "Select Framework", "Database Name", "Card Number", "Release")]
+    [InlineData("kt_modal_create_campaign", "Configure Audiences", "Budget Estimates", "Campaign Created!")]
+    [InlineData("kt_modal_create_project", "settings-next", "budget-next", "team-next", "targets-next", "files-next", "complete-start")]
+    public void Each_wizard_renders_its_steps_in_order(string id, params string[] steps)
+    {
+        var wizard = Render<_ModalComponents>().Find($"#{id} [data-kt-stepper]");
+
+        var panes = wizard.QuerySelectorAll("form > [data-kt-stepper-element=content]");
+        Assert.Equal(steps.Length, panes.Length);
+        Assert.Equal(steps.Length, wizard.QuerySelectorAll("[data-kt-stepper-element=nav]").Length);
+        Assert.All(steps.Zip(panes), step => Assert.Contains(step.First, step.Second.InnerHtml));
+    }
+}
