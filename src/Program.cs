@@ -24,6 +24,12 @@ app.UseStaticFiles(new StaticFileOptions
     FileProvider = new PhysicalFileProvider(Path.GetFullPath(Path.Combine(builder.Environment.ContentRootPath, "..", "stubs"))),
     RequestPath = KTThemeSettings.Config.AssetsDir.TrimEnd('/')
 });
+// Bootstrap, as npm installs it.
+app.UseStaticFiles(new StaticFileOptions
+{
+    FileProvider = new PhysicalFileProvider(Path.Combine(builder.Environment.ContentRootPath, "node_modules", "bootstrap", "dist")),
+    RequestPath = "/lib/bootstrap"
+});
 app.UseAntiforgery();
 
 app.MapStaticAssets();

@@ -1,4 +1,8 @@
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using BuildingBlocks.Web.Blazor.NorroTor.Settings;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Xunit;
 
@@ -26,11 +30,35 @@ public class AppTests : IClassFixture<WebApplicationFactory<Program>>
     }
 
     [Fact]
-    public async Task Serves_the_stand_in_scripts_at_the_asset_paths()
+    public async Task Serves_every_script_stylesheet_and_asset_that_the_page_names()
     {
         var client = _factory.CreateClient();
+        var html = await client.GetStringAsync("/");
 
-        Assert.Contains("KTChartsWidget24", await client.GetStringAsync("/assets/js/widgets.bundle.js"));
-        Assert.Contains("Stand-in", await client.GetStringAsync("/assets/js/custom/utilities/modals/create-app.js"));
+        var paths = Regex.Matches(html, "(?:src|href)=\"(/assets/[^\"]+|lib/[^\"]+)\"").Select(match => match.Groups[1].Value).Distinct().ToList();
+        Assert.Contains("/assets/js/widgets.bundle.js", paths);
+        Assert.Contains("lib/bootstrap/css/bootstrap.min.css", paths);
+        foreach (var path in paths)
+        {
+            Assert.True((await client.GetAsync(path)).StatusCode == HttpStatusCode.OK, path);
+        }
+    }
+
+    [Fact]
+    public async Task An_rtl_direction_gives_the_html_its_direction_and_the_rtl_stylesheet()
+    {
+        var client = _factory.CreateClient();
+        KTThemeSettings.Config.Direction = "rtl";
+        try
+        {
+            var html = await client.GetStringAsync("/");
+
+            Assert.Contains("dir=\"rtl\"", html);
+            Assert.Contains("lib/bootstrap/css/bootstrap.rtl.min.css", html);
+        }
+        finally
+        {
+            KTThemeSettings.Config.Direction = "ltr";
+        }
     }
 }
