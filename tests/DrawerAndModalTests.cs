@@ -18,7 +18,8 @@ public class DrawerAndModalTests : ThemeTestContext
 
         Assert.Equal(toggle, drawer.GetAttribute("data-kt-drawer-toggle"));
         Assert.Single(drawer.QuerySelectorAll(drawer.GetAttribute("data-kt-drawer-close")!));
-        Assert.NotNull(drawer.QuerySelector(".card-header + * + .card-body, .card-header + .card-body"));
+        Assert.NotNull(drawer.QuerySelector(".card-header .card-title"));
+        Assert.NotNull(drawer.QuerySelector(".card-body"));
     }
 
     [Fact]
