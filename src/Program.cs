@@ -17,7 +17,6 @@ KeenExtensions.AddKeenInit(builder.Environment.WebRootPath);
 
 var app = builder.Build();
 
-app.UseStaticFiles();
 // The theme's own scripts can't be had: stubs/ stands in for them at the theme's asset paths.
 app.UseStaticFiles(new StaticFileOptions
 {
