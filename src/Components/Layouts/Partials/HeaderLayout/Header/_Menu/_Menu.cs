@@ -26,28 +26,32 @@ namespace BuildingBlocks.Web.Blazor.NorroTor.Components.Layouts.Partials.HeaderL
             builder.AddAttribute(5, "data-kt-menu", "true");
             builder.AddMarkupContent(6, "<div class=\"menu-item me-0 me-lg-2\"><a class=\"menu-link\" href=\"?page=index\"><span class=\"menu-title\">Dashboards</span></a></div>");
 
-            builder.OpenElement(7, "div");
-            builder.AddAttribute(8, "class", "menu-item menu-lg-down-accordion me-0 me-lg-2");
-            builder.AddAttribute(9, "data-kt-menu-trigger", MenuTrigger);
-            builder.AddAttribute(10, "data-kt-menu-placement", "bottom-start");
-            builder.AddMarkupContent(11, "<span class=\"menu-link\"><span class=\"menu-title\">Pages</span><span class=\"menu-arrow d-lg-none\"></span></span>");
-            builder.OpenElement(12, "div");
-            builder.AddAttribute(13, "class", "menu-sub menu-sub-lg-down-accordion menu-sub-lg-dropdown p-0 w-100 w-lg-850px");
-            BuildPages(builder);
-            builder.CloseElement();
-            builder.CloseElement();
+            builder.OpenRegion(7);
+            BuildDropdown(builder, "Pages", "p-0 w-100 w-lg-850px", BuildPages);
+            builder.CloseRegion();
+            builder.OpenRegion(8);
+            BuildDropdown(builder, "Apps", "px-lg-2 py-lg-4 w-lg-200px", apps => apps.AddMarkupContent(0, AppsMarkup));
+            builder.CloseRegion();
 
-            builder.OpenElement(14, "div");
-            builder.AddAttribute(15, "class", "menu-item menu-lg-down-accordion me-0 me-lg-2");
-            builder.AddAttribute(16, "data-kt-menu-trigger", MenuTrigger);
-            builder.AddAttribute(17, "data-kt-menu-placement", "bottom-start");
-            builder.AddMarkupContent(18, "<span class=\"menu-link\"><span class=\"menu-title\">Apps</span><span class=\"menu-arrow d-lg-none\"></span></span>");
-            builder.OpenElement(19, "div");
-            builder.AddAttribute(20, "class", "menu-sub menu-sub-lg-down-accordion menu-sub-lg-dropdown px-lg-2 py-lg-4 w-lg-200px");
-            builder.AddMarkupContent(21, AppsMarkup);
             builder.CloseElement();
             builder.CloseElement();
+        }
 
+        /// <summary>
+        /// A top-level item that opens a dropdown holding the given content.
+        /// </summary>
+        private static void BuildDropdown(RenderTreeBuilder builder, string title, string subClass, System.Action<RenderTreeBuilder> content)
+        {
+            builder.OpenElement(0, "div");
+            builder.AddAttribute(1, "class", "menu-item menu-lg-down-accordion me-0 me-lg-2");
+            builder.AddAttribute(2, "data-kt-menu-trigger", MenuTrigger);
+            builder.AddAttribute(3, "data-kt-menu-placement", "bottom-start");
+            builder.AddMarkupContent(4, $"<span class=\"menu-link\"><span class=\"menu-title\">{title}</span><span class=\"menu-arrow d-lg-none\"></span></span>");
+            builder.OpenElement(5, "div");
+            builder.AddAttribute(6, "class", "menu-sub menu-sub-lg-down-accordion menu-sub-lg-dropdown " + subClass);
+            builder.OpenRegion(7);
+            content(builder);
+            builder.CloseRegion();
             builder.CloseElement();
             builder.CloseElement();
         }
