@@ -22,14 +22,25 @@ public class DrawerAndModalTests : ThemeTestContext
         Assert.NotNull(drawer.QuerySelector(".card-body"));
     }
 
-    [Fact]
-    public void The_chat_drawer_holds_messages_and_a_message_box_with_send()
+    [Theory]
+    [InlineData("See you at 10", 4)]
+    [InlineData("   ", 3)]
+    public void The_chat_drawer_sends_a_typed_message_as_yours_and_nothing_for_blanks(string typed, int count)
     {
-        var chat = Render<_Drawers>().Find("#kt_drawer_chat");
+        var drawers = Render<_Drawers>();
 
-        Assert.NotEmpty(chat.QuerySelectorAll("#kt_drawer_chat_messenger_body .rounded"));
-        Assert.NotNull(chat.QuerySelector("textarea"));
-        Assert.Equal("Send", chat.QuerySelector("[data-kt-element=send]")!.TextContent);
+        drawers.Find("#kt_drawer_chat textarea").Change(typed);
+        drawers.Find("#kt_drawer_chat [data-kt-element=send]").Click();
+
+        var messages = drawers.FindAll("#kt_drawer_chat_messenger_body > div");
+        Assert.Equal(count, messages.Count);
+        if (count == 4)
+        {
+            Assert.Equal("", drawers.Find("#kt_drawer_chat textarea").GetAttribute("value"));
+            Assert.Contains("You", messages[^1].QuerySelector(".fw-bold")!.TextContent);
+            Assert.Contains("Just now", messages[^1].TextContent);
+            Assert.Equal(typed, messages[^1].QuerySelector(".rounded")!.TextContent);
+        }
     }
 
     [Fact]
@@ -54,6 +65,17 @@ public class DrawerAndModalTests : ThemeTestContext
 
         Assert.Single(hint.FindAll("span[data-bs-toggle=popover] i.ki-information-5"));
         Assert.DoesNotContain("_FormPopoverHint", hint.Markup);
+    }
+
+    [Fact]
+    public void The_budget_step_shows_the_popover_hint_in_its_setup_budget_label()
+    {
+        var modals = Render<_ModalComponents>();
+
+        var label = modals.Find("#kt_modal_create_project [data-kt-element=budget-next]").Closest("[data-kt-stepper-element=content]")!.QuerySelector("label")!;
+        Assert.Contains("Setup Budget", label.TextContent);
+        Assert.Single(label.QuerySelectorAll("span[data-bs-toggle=popover]"));
+        Assert.DoesNotContain("BankPopoverHint", modals.Markup);
     }
 
     [Theory]

@@ -29,7 +29,13 @@ namespace BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Partials.Modals.C
             __builder.AddMarkupContent(4, "<div class=\"pb-10 pb-lg-12\"><h1 class=\"fw-bold text-gray-900\">Budget</h1>\r\n\t\t\t\r\n\t\t\t\r\n\t\t\t<div class=\"text-muted fw-semibold fs-4\">If you need more info, please check \r\n\t\t\t<a href=\"#\" class=\"link-primary\">Project Guidelines</a></div></div>\r\n\t\t\r\n\t\t\r\n\t\t");
             __builder.OpenElement(5, "div");
             __builder.AddAttribute(6, "class", "fv-row mb-8");
-            __builder.AddMarkupContent(7, "<label class=\"d-flex align-items-center fs-6 fw-semibold mb-2\"><span class=\"required\">Setup Budget</span>\r\n\t\t\t\t<__BankPopoverHint></__BankPopoverHint></label>\r\n\t\t\t\r\n\t\t\t\r\n\t\t\t");
+            __builder.OpenElement(7, "label");
+            __builder.AddAttribute(32, "class", "d-flex align-items-center fs-6 fw-semibold mb-2");
+            __builder.AddMarkupContent(33, "<span class=\"required\">Setup Budget</span>\r\n\t\t\t\t");
+            __builder.OpenComponent<General._BankPopoverHint>(34);
+            __builder.CloseComponent();
+            __builder.CloseElement();
+            __builder.AddMarkupContent(35, "\r\n\t\t\t\r\n\t\t\t\r\n\t\t\t");
             __builder.OpenElement(8, "div");
             __builder.AddAttribute(9, "class", "position-relative w-lg-250px");
             __builder.AddAttribute(10, "id", "kt_modal_create_project_budget_setup");
