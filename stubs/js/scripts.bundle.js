@@ -1,6 +1,7 @@
 // Stand-in for the theme's own script bundle, which can't be had. Written from the markup that the
 // components render, it serves only these behaviours: menus, drawers, search panels, steppers,
-// theme mode, data-kt-toggle, scroll-to-top and the page loader. Blazor renders the page again once
+// theme mode, data-kt-toggle, scroll-to-top, the page loader, button indicators, dialers, option
+// buttons and row checks. Blazor renders the page again once
 // its circuit starts, so every behaviour listens on the document rather than on an element.
 (function () {
     "use strict";
@@ -35,6 +36,11 @@
     }
 
     function onMenuClick(event) {
+        var dismiss = event.target.closest('[data-kt-menu-dismiss="true"]');
+        if (dismiss && dismiss.closest(".menu-sub.show")) {
+            closeMenu(dismiss.closest(".menu-sub.show"));
+            return;
+        }
         var trigger = event.target.closest("[data-kt-menu-trigger]");
         var menu = trigger && menuOf(trigger);
         if (menu && !menu.contains(event.target)) {
@@ -155,6 +161,18 @@
         }
     }
 
+    // Button indicators: the button shows its progress (data-kt-indicator="on") for a moment, then
+    // its label again, and done runs. The modal scripts use it too.
+    window.showIndicator = function (button, done) {
+        button.setAttribute("data-kt-indicator", "on");
+        button.disabled = true;
+        setTimeout(function () {
+            button.removeAttribute("data-kt-indicator");
+            button.disabled = false;
+            done();
+        }, 1000);
+    };
+
     // Steppers: next and previous move the current pane and the nav's current step.
     function panesOf(stepper) {
         return Array.prototype.filter.call(stepper.querySelectorAll('[data-kt-stepper-element="content"]'), function (pane) {
@@ -197,7 +215,7 @@
 
     function onStepperClick(event) {
         var stepper = event.target.closest("[data-kt-stepper]");
-        var button = event.target.closest('[data-kt-stepper-action], [data-kt-element$="-next"], [data-kt-element$="-previous"]');
+        var button = event.target.closest('[data-kt-stepper-action], [data-kt-element$="-next"], [data-kt-element$="-previous"], [data-kt-element="complete-start"]');
         if (!stepper || !button) {
             return;
         }
@@ -206,6 +224,14 @@
             goTo(stepper, currentOf(stepper) + 1);
         } else if (/previous$/.test(action)) {
             goTo(stepper, currentOf(stepper) - 1);
+        } else if (action === "complete-start") {
+            goTo(stepper, 0);
+        } else if (action === "submit") {
+            // The wizard's submit works for a moment, then closes its modal at the first step.
+            showIndicator(button, function () {
+                bootstrap.Modal.getOrCreateInstance(stepper.closest(".modal")).hide();
+                goTo(stepper, 0);
+            });
         }
     }
 
@@ -237,16 +263,72 @@
         target.setAttribute(name, target.getAttribute(name) === "on" ? "off" : "on");
     }
 
+    // Dialers: increase and decrease step the input's amount by data-kt-dialer-step, within min and
+    // max, written with the prefix and the number of decimals.
+    function onDialerClick(event) {
+        var control = event.target.closest('[data-kt-dialer-control="increase"], [data-kt-dialer-control="decrease"]');
+        var dialer = control && control.closest('[data-kt-dialer="true"]');
+        if (!dialer) {
+            return;
+        }
+        var option = function (name, fallback) {
+            var value = dialer.getAttribute("data-kt-dialer-" + name);
+            return value === null ? fallback : value;
+        };
+        var input = dialer.querySelector('[data-kt-dialer-control="input"]');
+        var prefix = option("prefix", "");
+        var step = Number(option("step", 1)) * (control.getAttribute("data-kt-dialer-control") === "increase" ? 1 : -1);
+        var amount = (parseFloat(input.value.replace(prefix, "").replace(/,/g, "")) || 0) + step;
+        amount = Math.min(Number(option("max", Infinity)), Math.max(Number(option("min", -Infinity)), amount));
+        input.value = prefix + amount.toFixed(Number(option("decimals", 0)));
+    }
+
+    // Option buttons: a click on one of the group's data-kt-buttons-target elements chooses its
+    // radio and makes it the only active one.
+    function onButtonsClick(event) {
+        var group = event.target.closest('[data-kt-buttons="true"]');
+        var button = group && Array.prototype.find.call(group.querySelectorAll(group.getAttribute("data-kt-buttons-target")), function (option) {
+            return option.contains(event.target);
+        });
+        if (!button) {
+            return;
+        }
+        group.querySelectorAll(group.getAttribute("data-kt-buttons-target")).forEach(function (option) {
+            option.classList.toggle("active", option === button);
+        });
+        var radio = button.querySelector('input[type="radio"]');
+        if (radio) {
+            radio.checked = true;
+        }
+    }
+
+    // Row checks: a data-kt-check box makes what its target names active while checked; a target
+    // that is itself a checkbox follows the box.
+    function onCheckChange(event) {
+        var box = event.target.closest('[data-kt-check="true"]');
+        if (!box) {
+            return;
+        }
+        document.querySelectorAll(box.getAttribute("data-kt-check-target")).forEach(function (target) {
+            if (target.matches('input[type="checkbox"]')) {
+                target.checked = box.checked;
+            } else {
+                target.classList.toggle("active", box.checked);
+            }
+        });
+    }
+
     function onScrolltopClick(event) {
         if (event.target.closest("[data-kt-scrolltop]")) {
             window.scrollTo({ top: 0, behavior: "smooth" });
         }
     }
 
-    [onMenuClick, onDrawerClick, onSearchClick, onStepperClick, onModeClick, onToggleClick, onScrolltopClick].forEach(function (handler) {
+    [onMenuClick, onDrawerClick, onSearchClick, onStepperClick, onModeClick, onToggleClick, onDialerClick, onButtonsClick, onScrolltopClick].forEach(function (handler) {
         document.addEventListener("click", handler);
     });
     document.addEventListener("input", onSearchInput);
+    document.addEventListener("change", onCheckChange);
 
     window.addEventListener("load", function () {
         document.body.setAttribute("data-kt-app-page-loading", "off");
