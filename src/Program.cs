@@ -23,12 +23,15 @@ app.UseStaticFiles(new StaticFileOptions
     FileProvider = new PhysicalFileProvider(Path.GetFullPath(Path.Combine(builder.Environment.ContentRootPath, "..", "stubs"))),
     RequestPath = KTThemeSettings.Config.AssetsDir.TrimEnd('/')
 });
-// Bootstrap, as npm installs it.
-app.UseStaticFiles(new StaticFileOptions
+// Bootstrap, jQuery, moment and the date range picker, as npm installs them.
+foreach (var (package, folder) in new[] { ("bootstrap", "dist"), ("jquery", "dist"), ("moment", "min"), ("daterangepicker", "") })
 {
-    FileProvider = new PhysicalFileProvider(Path.Combine(builder.Environment.ContentRootPath, "node_modules", "bootstrap", "dist")),
-    RequestPath = "/lib/bootstrap"
-});
+    app.UseStaticFiles(new StaticFileOptions
+    {
+        FileProvider = new PhysicalFileProvider(Path.Combine(builder.Environment.ContentRootPath, "node_modules", package, folder)),
+        RequestPath = "/lib/" + package
+    });
+}
 app.UseAntiforgery();
 
 app.MapStaticAssets();

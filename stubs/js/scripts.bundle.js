@@ -1,7 +1,7 @@
 // Stand-in for the theme's own script bundle, which can't be had. Written from the markup that the
 // components render, it serves only these behaviours: menus, drawers, search panels, steppers,
 // theme mode, data-kt-toggle, scroll-to-top, the page loader, button indicators, dialers, option
-// buttons and row checks. Blazor renders the page again once
+// buttons, row checks and date range pickers. Blazor renders the page again once
 // its circuit starts, so every behaviour listens on the document rather than on an element.
 (function () {
     "use strict";
@@ -318,6 +318,33 @@
         });
     }
 
+    // Date range pickers (npm's daterangepicker): each element that asks for one opens to the side
+    // that it names, with the range that it names chosen at first, and shows the chosen range.
+    var ranges = {
+        today: function () {
+            return [moment(), moment()];
+        }
+    };
+
+    function startPickers() {
+        document.querySelectorAll('[data-kt-daterangepicker="true"]').forEach(function (element) {
+            if ($(element).data("daterangepicker")) {
+                return;
+            }
+            var range = (ranges[element.getAttribute("data-kt-daterangepicker-range")] || ranges.today)();
+            var label = element.querySelector("div");
+            var write = function (start, end) {
+                label.textContent = start.isSame(end, "day") ? start.format("MMM D, YYYY") : start.format("MMM D, YYYY") + " - " + end.format("MMM D, YYYY");
+            };
+            $(element).daterangepicker({
+                startDate: range[0],
+                endDate: range[1],
+                opens: element.getAttribute("data-kt-daterangepicker-opens") || "right"
+            }, write);
+            write(range[0], range[1]);
+        });
+    }
+
     function onScrolltopClick(event) {
         if (event.target.closest("[data-kt-scrolltop]")) {
             window.scrollTo({ top: 0, behavior: "smooth" });
@@ -337,7 +364,11 @@
         new bootstrap.Tooltip(document.body, { selector: '[data-bs-toggle="tooltip"]' });
         new bootstrap.Popover(document.documentElement, { selector: '[data-bs-toggle="popover"]', trigger: "hover" });
         startSteppers();
-        // Blazor renders the page again when its circuit starts: start the new steppers too.
-        new MutationObserver(startSteppers).observe(document.body, { childList: true, subtree: true });
+        startPickers();
+        // Blazor renders the page again when its circuit starts: start the new steppers and pickers too.
+        new MutationObserver(function () {
+            startSteppers();
+            startPickers();
+        }).observe(document.body, { childList: true, subtree: true });
     });
 })();
