@@ -1,8 +1,8 @@
 // Stand-in for the theme's own script bundle, which can't be had. Written from the markup that the
 // components render, it serves only these behaviours: menus, drawers, search panels, steppers,
 // theme mode, data-kt-toggle, scroll-to-top, the page loader, button indicators, dialers, option
-// buttons, row checks and date range pickers. Blazor renders the page again once
-// its circuit starts, so every behaviour listens on the document rather than on an element.
+// buttons, row checks and date range pickers. Blazor renders the page again once its circuit
+// starts, so every behaviour listens on the document rather than on an element.
 (function () {
     "use strict";
 
@@ -37,8 +37,9 @@
 
     function onMenuClick(event) {
         var dismiss = event.target.closest('[data-kt-menu-dismiss="true"]');
-        if (dismiss && dismiss.closest(".menu-sub.show")) {
-            closeMenu(dismiss.closest(".menu-sub.show"));
+        var dismissed = dismiss && dismiss.closest(".menu-sub.show");
+        if (dismissed) {
+            closeMenu(dismissed);
             return;
         }
         var trigger = event.target.closest("[data-kt-menu-trigger]");
@@ -287,13 +288,14 @@
     // radio and makes it the only active one.
     function onButtonsClick(event) {
         var group = event.target.closest('[data-kt-buttons="true"]');
-        var button = group && Array.prototype.find.call(group.querySelectorAll(group.getAttribute("data-kt-buttons-target")), function (option) {
+        var options = group ? group.querySelectorAll(group.getAttribute("data-kt-buttons-target")) : [];
+        var button = Array.prototype.find.call(options, function (option) {
             return option.contains(event.target);
         });
         if (!button) {
             return;
         }
-        group.querySelectorAll(group.getAttribute("data-kt-buttons-target")).forEach(function (option) {
+        options.forEach(function (option) {
             option.classList.toggle("active", option === button);
         });
         var radio = button.querySelector('input[type="radio"]');
@@ -334,7 +336,8 @@
             var range = (ranges[element.getAttribute("data-kt-daterangepicker-range")] || ranges.today)();
             var label = element.querySelector("div");
             var write = function (start, end) {
-                label.textContent = start.isSame(end, "day") ? start.format("MMM D, YYYY") : start.format("MMM D, YYYY") + " - " + end.format("MMM D, YYYY");
+                var first = start.format("MMM D, YYYY");
+                label.textContent = start.isSame(end, "day") ? first : first + " - " + end.format("MMM D, YYYY");
             };
             $(element).daterangepicker({
                 startDate: range[0],
