@@ -78,6 +78,14 @@ public class DrawerAndModalTests : ThemeTestContext
         Assert.DoesNotContain("BankPopoverHint", modals.Markup);
     }
 
+    [Fact]
+    public void The_targets_step_posts_its_title_as_target_title()
+    {
+        var step = Render<_ModalComponents>().Find("#kt_modal_create_project [data-kt-element=targets-next]").Closest("[data-kt-stepper-element=content]")!;
+
+        Assert.Equal("target_title", step.QuerySelector("input[placeholder='Enter Target Title']")!.GetAttribute("name"));
+    }
+
     [Theory]
     [InlineData("kt_modal_create_app", "App Name", "Select Framework", "Database Name", "Card Number", "Release")]
     [InlineData("kt_modal_create_campaign", "Configure Audiences", "Budget Estimates", "Campaign Created!")]

@@ -54,12 +54,12 @@ public class _Menu1 : ComponentBase
 		__builder.CloseElement();
 		__builder.AddMarkupContent(28, "\r\n\t\t\t\t\t");
 		__builder.OpenElement(29, "option");
-		__builder.AddAttribute(30, "value", "2");
+		__builder.AddAttribute(30, "value", "3");
 		__builder.AddContent(31, "In Process");
 		__builder.CloseElement();
 		__builder.AddMarkupContent(32, "\r\n\t\t\t\t\t");
 		__builder.OpenElement(33, "option");
-		__builder.AddAttribute(34, "value", "2");
+		__builder.AddAttribute(34, "value", "4");
 		__builder.AddContent(35, "Rejected");
 		__builder.CloseElement();
 		__builder.CloseElement();

@@ -31,7 +31,7 @@ namespace BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Partials.Modals.C
             __builder.AddAttribute(9, "src", KTTheme.GetAssetPath("media/illustrations/sketchy-1/9.png"));
             // An empty alt marks the illustration as decorative, so screen readers skip it.
             __builder.AddAttribute(10, "alt");
-            __builder.AddAttribute(11, "class", "mww-100 mh-350px");
+            __builder.AddAttribute(11, "class", "mw-100 mh-350px");
             __builder.CloseElement();
             __builder.CloseElement();
             __builder.CloseElement();

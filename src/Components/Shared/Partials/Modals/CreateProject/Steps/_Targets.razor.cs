@@ -46,7 +46,7 @@ public class _Targets : ComponentBase
         builder.AddAttribute(3, "class", "w-100");
 
         builder.AddMarkupContent(4, "<div class=\"pb-12\"><h1 class=\"fw-bold text-gray-900\">Set First Target</h1>\r\n\t\t\t\r\n\t\t\t\r\n\t\t\t<div class=\"text-muted fw-semibold fs-4\">If you need more info, please check \r\n\t\t\t<a href=\"#\" class=\"link-primary\">Project Guidelines</a></div></div>\r\n\t\t\r\n\t\t\r\n\t\t");
-        builder.AddMarkupContent(5, "<div class=\"fv-row mb-8\"><label class=\"fs-6 fw-semibold mb-2\">Target Title</label>\r\n\t\t\t<input type=\"text\" class=\"form-control form-control-solid\" placeholder=\"Enter Target Title\" name=\"Project Launch\"></div>\r\n\t\t\r\n\t\t\r\n\t\t");
+        builder.AddMarkupContent(5, "<div class=\"fv-row mb-8\"><label class=\"fs-6 fw-semibold mb-2\">Target Title</label>\r\n\t\t\t<input type=\"text\" class=\"form-control form-control-solid\" placeholder=\"Enter Target Title\" name=\"target_title\"></div>\r\n\t\t\r\n\t\t\r\n\t\t");
 
         builder.OpenElement(6, "div");
         builder.AddAttribute(7, "class", "row g-9 mb-8");
