@@ -36,7 +36,7 @@ public abstract class ThemeTestContext : BunitContext
         KTThemeSettings.Config.Layout = layout;
         var setup = Services.GetRequiredService<IBootstrapBase>();
         setup.Init(Services.GetRequiredService<IKTTheme>());
-        NorroToretup.DictionaryInitLayout(setup);
+        NorroTorSetup.DictionaryInitLayout(setup);
     }
 
     private static string FindSourceRoot()

@@ -9,7 +9,7 @@ namespace BuildingBlocks.Web.Blazor.NorroTor.Settings
     /// These attribute dictionaries are static, so every request and circuit shares whichever
     /// values were assigned last.
     /// </summary>
-    public static class NorroToretup
+    public static class NorroTorSetup
     {
         public static Dictionary<string, object>? HtmlAttributes { get; set; }
         public static Dictionary<string, object>? BodyAttributes { get; set; }
@@ -70,18 +70,18 @@ namespace BuildingBlocks.Web.Blazor.NorroTor.Settings
         {
             // Neither file is marked optional, so a missing file throws at Build before either
             // setting is loaded.
-            IConfiguration configure = new ConfigurationBuilder()
+            IConfiguration themeSettings = new ConfigurationBuilder()
                     .AddJsonFile(path + "/config/themesettings.json")
                     .Build();
 
-            IConfigurationRoot config = new ConfigurationBuilder()
+            IConfigurationRoot iconSettings = new ConfigurationBuilder()
                         .AddJsonFile(path + "/config/icons.json")
                         .Build();
 
             // Theme settings are assigned before icon settings. If the icons file fails to load,
             // theme settings are already replaced.
-            KTThemeSettings.init(configure);
-            KTIconsSettings.init(config);
+            KTThemeSettings.init(themeSettings);
+            KTIconsSettings.init(iconSettings);
         }
 
     }
