@@ -56,7 +56,7 @@ public class _Main : ComponentBase
         __builder.CloseElement();
         __builder.AddMarkupContent(9, "\r\n\r\n\r\n");
         // The menu component is rendered as a sibling right after the toggle link, not inside it.
-        __builder.OpenComponent<__Menu>(10);
+        __builder.OpenComponent<_Menu>(10);
         __builder.CloseComponent();
     }
 }

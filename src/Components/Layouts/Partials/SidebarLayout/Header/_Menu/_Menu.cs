@@ -9,7 +9,7 @@ public class _Menu : HeaderLayout.Header._Menu._Menu
 {
     protected override void BuildPages(RenderTreeBuilder builder)
     {
-        builder.OpenComponent<__Pages>(0);
+        builder.OpenComponent<Pages>(0);
         builder.CloseComponent();
     }
 }

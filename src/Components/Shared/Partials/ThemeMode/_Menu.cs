@@ -4,7 +4,7 @@ using Microsoft.JSInterop;
 using BuildingBlocks.Web.Blazor.NorroTor.Settings;
 
 namespace BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Partials.ThemeMode;
-public class __Menu : ComponentBase
+public class _Menu : ComponentBase
 {
     [Inject] private IJSRuntime JS { get; set; }
     [Inject] private IKTTheme KTTheme { get; set; }

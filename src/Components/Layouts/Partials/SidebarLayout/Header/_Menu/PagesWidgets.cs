@@ -8,7 +8,7 @@ namespace BuildingBlocks.Web.Blazor.NorroTor.Components.Layouts.Partials.Sidebar
 /// Renders the widgets column of the header pages menu: six fixed query-string links on the left
 /// and a stock image on the right, in a Bootstrap row.
 /// </summary>
-public class __PagesWidgets : ComponentBase
+public class PagesWidgets : ComponentBase
 {
 
     

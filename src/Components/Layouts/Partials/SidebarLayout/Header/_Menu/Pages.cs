@@ -11,7 +11,7 @@ namespace BuildingBlocks.Web.Blazor.NorroTor.Components.Layouts.Partials.Sidebar
 /// Dropdown body for the header "Pages" menu: a tab strip plus one pane per tab, each pane hosting
 /// its own sub-menu component.
 /// </summary>
-public class __Pages : ComponentBase {
+public class Pages : ComponentBase {
     protected override void BuildRenderTree(RenderTreeBuilder __builder) {
         // Sequence numbers must stay constant and increasing per call site so the Blazor diff can
         // match frames across renders; do not renumber conditionally.
@@ -27,7 +27,7 @@ public class __Pages : ComponentBase {
         // default tab changes, move both together.
         __builder.AddAttribute(6, "class", "tab-pane active w-lg-1000px");
         __builder.AddAttribute(7, "id", "kt_app_header_menu_pages_pages");
-        __builder.OpenComponent<__PagesGeneral>(8);
+        __builder.OpenComponent<PagesGeneral>(8);
         __builder.CloseComponent();
         __builder.CloseElement();
         __builder.AddMarkupContent(9, "\r\n\t\t\r\n\t\t\r\n\t\t");
@@ -36,28 +36,28 @@ public class __Pages : ComponentBase {
         // rather than a shared one.
         __builder.AddAttribute(11, "class", "tab-pane w-lg-600px");
         __builder.AddAttribute(12, "id", "kt_app_header_menu_pages_account");
-        __builder.OpenComponent<__PagesAccount>(13);
+        __builder.OpenComponent<PagesAccount>(13);
         __builder.CloseComponent();
         __builder.CloseElement();
         __builder.AddMarkupContent(14, "\r\n\t\t\r\n\t\t\r\n\t\t");
         __builder.OpenElement(15, "div");
         __builder.AddAttribute(16, "class", "tab-pane w-lg-1000px");
         __builder.AddAttribute(17, "id", "kt_app_header_menu_pages_authentication");
-        __builder.OpenComponent<__PagesAuthentication>(18);
+        __builder.OpenComponent<PagesAuthentication>(18);
         __builder.CloseComponent();
         __builder.CloseElement();
         __builder.AddMarkupContent(19, "\r\n\t\t\r\n\t\t\r\n\t\t");
         __builder.OpenElement(20, "div");
         __builder.AddAttribute(21, "class", "tab-pane w-lg-1000px");
         __builder.AddAttribute(22, "id", "kt_app_header_menu_pages_utilities");
-        __builder.OpenComponent<__PagesUtilities>(23);
+        __builder.OpenComponent<PagesUtilities>(23);
         __builder.CloseComponent();
         __builder.CloseElement();
         __builder.AddMarkupContent(24, "\r\n\t\t\r\n\t\t\r\n\t\t");
         __builder.OpenElement(25, "div");
         __builder.AddAttribute(26, "class", "tab-pane w-lg-500px");
         __builder.AddAttribute(27, "id", "kt_app_header_menu_pages_widgets");
-        __builder.OpenComponent<__PagesWidgets>(28);
+        __builder.OpenComponent<PagesWidgets>(28);
         __builder.CloseComponent();
         __builder.CloseElement();
         // Closes the tab-content container, then the outer menu div opened at sequence 0.
