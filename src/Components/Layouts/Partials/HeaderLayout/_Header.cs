@@ -30,9 +30,7 @@ public class _Header : ComponentBase
         {
             // Returns null when the attribute is absent; neither branch below matches null, so the
             // logo stays hidden.
-            string result = await JS.InvokeAsync<string>("document.body.getAttribute", "data-kt-app-layout");
-
-            header = result;
+            header = await JS.InvokeAsync<string>("document.body.getAttribute", "data-kt-app-layout");
 
             // Needed because the field changed after rendering; without it the logo would not
             // appear until some other state change.

@@ -40,8 +40,7 @@ namespace BuildingBlocks.Web.Blazor.NorroTor.Components.Shared.Partials.Widgets.
 			builder.AddAttribute(11, "class", "btn btn-sm btn-light d-flex align-items-center px-4");
 			builder.AddMarkupContent(12, "<div class=\"text-gray-600 fw-bold\">Loading date range...</div>\r\n\t\t\t\r\n\t\t\t");
 			// The icon comes back as markup and is added unescaped through MarkupString.
-			var calendarIcon = KTTheme.GetIcon("calendar-8", "fs-1 ms-2 me-0", "");
-			builder.AddContent(13, new MarkupString(calendarIcon));
+			builder.AddContent(13, new MarkupString(KTTheme.GetIcon("calendar-8", "fs-1 ms-2 me-0", "")));
 			builder.CloseElement();
 			builder.CloseElement();
 			builder.CloseElement();
